@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Rose.Common.BusinessLayer;
 using Rose.Common.BusinessLayer.Exceptions;
-using Rose.Common.BusinessLayer.ServicesInterfaces;
 using Rose.Primavera.DataAccessLayer;
 
 namespace Rose.Primavera.BusinessLayer
