@@ -46,9 +46,7 @@ namespace Rose.Primavera.DataAccessLayer
             // A missing create_date reads as the current local time, so two reads of a row with no
             // date can give different values.
             get { return create_date ?? DateTime.Now; }
-            // The setter only overwrites its own value parameter; the assigned value is discarded
-            // and neither create_date nor this property changes.
-            set { value = create_date ?? DateTime.Now; }
+            set { create_date = value; }
         }
 
         public virtual DOCCATG DOCCATG { get; set; }
