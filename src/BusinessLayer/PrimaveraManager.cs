@@ -25,8 +25,7 @@ namespace Rose.Primavera.BusinessLayer
         {
             // The first ToList runs the query before Make is called, so wrapping happens in
             // memory; a project with no documents yields an empty list.
-            var docs = Context.DOCUMENTs.Where(x => x.proj_id == projectId).ToList().Select(a => PrimaveraDocument.Make(Context, a)).ToList();
-            return docs;
+            return Context.DOCUMENTs.Where(x => x.proj_id == projectId).ToList().Select(a => PrimaveraDocument.Make(Context, a)).ToList();
         }
 
         #endregion
